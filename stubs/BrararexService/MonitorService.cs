@@ -47,14 +47,16 @@ namespace BrararexService
 
         private void CheckToken(string token)
         {
+            if (string.IsNullOrEmpty(token))
+                throw Invalid("The token must not be empty.");
             if (!assessments.Any(a => a.Token == token))
                 throw new FaultException<TokenNotFound>(new TokenNotFound(), "The token is not found.");
         }
 
         public AssessmentStatus GetAssessmentStatus(string token, string windowsIdentity)
         {
-            if (string.IsNullOrEmpty(token) || string.IsNullOrEmpty(windowsIdentity))
-                throw Invalid("The token and the Windows identity must not be empty.");
+            if (string.IsNullOrEmpty(windowsIdentity))
+                throw Invalid("The Windows identity must not be empty.");
             CheckToken(token);
             return assessments.Where(a => a.Token == token && a.Identity == windowsIdentity)
                 .Select(a => a.Status).OrderByDescending(s => s.AssissmentId).FirstOrDefault() ?? new AssessmentStatus();
@@ -62,8 +64,6 @@ namespace BrararexService
 
         public void AssissmentValidation(string token, long assissmentId, bool confirmed, string description)
         {
-            if (string.IsNullOrEmpty(token))
-                throw Invalid("The token must not be empty.");
             CheckToken(token);
             Assessment assessment = assessments.FirstOrDefault(a => a.Token == token && a.Status.AssissmentId == assissmentId);
             if (assessment == null)
