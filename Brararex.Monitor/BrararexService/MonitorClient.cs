@@ -98,7 +98,7 @@ namespace Brararex.Monitor.BrararexService {
     }
 
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public System.IAsyncResult BeginAssissmentValidation(string token, long assissmentId, bool confirmed, System.String description, System.AsyncCallback callback, object asyncState)
+    public System.IAsyncResult BeginAssissmentValidation(string token, long assissmentId, bool confirmed, string description, System.AsyncCallback callback, object asyncState)
     {
         return base.Channel.BeginAssissmentValidation(token, assissmentId, confirmed, description, callback, asyncState);
     }
@@ -133,12 +133,12 @@ namespace Brararex.Monitor.BrararexService {
         }
     }
         
-    public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, System.String description)
+    public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, string description)
     {
         this.AssissmentValidationAsync(token, assissmentId, confirmed, description, null);
     }
         
-    public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, System.String description, object userState)
+    public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, string description, object userState)
     {
         if ((this.onBeginAssissmentValidationDelegate == null))
         {
