@@ -92,71 +92,71 @@ namespace Brararex.Monitor.BrararexService {
                         windowsIdentity}, this.onEndGetAssessmentStatusDelegate, this.onGetAssessmentStatusCompletedDelegate, userState);
         }
         
-    public void AssissmentValidation(string token, long assissmentId, bool confirmed, string description)
-    {
-        base.Channel.AssissmentValidation(token, assissmentId, confirmed, description);
-    }
+        public void AssissmentValidation(string token, long assissmentId, bool confirmed, string description)
+        {
+            base.Channel.AssissmentValidation(token, assissmentId, confirmed, description);
+        }
 
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public System.IAsyncResult BeginAssissmentValidation(string token, long assissmentId, bool confirmed, string description, System.AsyncCallback callback, object asyncState)
-    {
-        return base.Channel.BeginAssissmentValidation(token, assissmentId, confirmed, description, callback, asyncState);
-    }
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginAssissmentValidation(string token, long assissmentId, bool confirmed, string description, System.AsyncCallback callback, object asyncState)
+        {
+            return base.Channel.BeginAssissmentValidation(token, assissmentId, confirmed, description, callback, asyncState);
+        }
         
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public void EndAssissmentValidation(System.IAsyncResult result)
-    {
-        base.Channel.EndAssissmentValidation(result);
-    }
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public void EndAssissmentValidation(System.IAsyncResult result)
+        {
+            base.Channel.EndAssissmentValidation(result);
+        }
         
-    private System.IAsyncResult OnBeginAssissmentValidation(object[] inValues, System.AsyncCallback callback, object asyncState)
-    {
-        string token = ((string)(inValues[0]));
-        long assissmentId = ((long)(inValues[1]));
-        bool confirmed = ((bool)(inValues[2]));
-        string description = ((string)(inValues[3]));
-        return this.BeginAssissmentValidation(token, assissmentId, confirmed, description, callback, asyncState);
-    }
+        private System.IAsyncResult OnBeginAssissmentValidation(object[] inValues, System.AsyncCallback callback, object asyncState)
+        {
+            string token = ((string)(inValues[0]));
+            long assissmentId = ((long)(inValues[1]));
+            bool confirmed = ((bool)(inValues[2]));
+            string description = ((string)(inValues[3]));
+            return this.BeginAssissmentValidation(token, assissmentId, confirmed, description, callback, asyncState);
+        }
         
-    private object[] OnEndAssissmentValidation(System.IAsyncResult result)
-    {
-        this.EndAssissmentValidation(result);
-        return null;
-    }
+        private object[] OnEndAssissmentValidation(System.IAsyncResult result)
+        {
+            this.EndAssissmentValidation(result);
+            return null;
+        }
 
-    private void OnAssissmentValidationCompleted(object state)
-    {
-        if ((this.AssissmentValidationCompleted != null))
+        private void OnAssissmentValidationCompleted(object state)
         {
-            System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.InvokeAsyncCompletedEventArgs)(state));
-            this.AssissmentValidationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            if ((this.AssissmentValidationCompleted != null))
+            {
+                System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.InvokeAsyncCompletedEventArgs)(state));
+                this.AssissmentValidationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+            }
         }
-    }
         
-    public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, string description)
-    {
-        this.AssissmentValidationAsync(token, assissmentId, confirmed, description, null);
-    }
+        public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, string description)
+        {
+            this.AssissmentValidationAsync(token, assissmentId, confirmed, description, null);
+        }
         
-    public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, string description, object userState)
-    {
-        if ((this.onBeginAssissmentValidationDelegate == null))
+        public void AssissmentValidationAsync(string token, long assissmentId, bool confirmed, string description, object userState)
         {
-            this.onBeginAssissmentValidationDelegate = new System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.BeginOperationDelegate(this.OnBeginAssissmentValidation);
-        }
-        if ((this.onEndAssissmentValidationDelegate == null))
-        {
-            this.onEndAssissmentValidationDelegate = new System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.EndOperationDelegate(this.OnEndAssissmentValidation);
-        }
-        if ((this.onAssissmentValidationCompletedDelegate == null))
-        {
-            this.onAssissmentValidationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAssissmentValidationCompleted);
-        }
-        base.InvokeAsync(this.onBeginAssissmentValidationDelegate, new object[] {
-                    token,
-                    assissmentId,
-                    confirmed,
-                    description}, this.onEndAssissmentValidationDelegate, this.onAssissmentValidationCompletedDelegate, userState);
+            if ((this.onBeginAssissmentValidationDelegate == null))
+            {
+                this.onBeginAssissmentValidationDelegate = new System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.BeginOperationDelegate(this.OnBeginAssissmentValidation);
+            }
+            if ((this.onEndAssissmentValidationDelegate == null))
+            {
+                this.onEndAssissmentValidationDelegate = new System.ServiceModel.ClientBase<Brararex.Monitor.BrararexService.IMonitor>.EndOperationDelegate(this.OnEndAssissmentValidation);
+            }
+            if ((this.onAssissmentValidationCompletedDelegate == null))
+            {
+                this.onAssissmentValidationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAssissmentValidationCompleted);
+            }
+            base.InvokeAsync(this.onBeginAssissmentValidationDelegate, new object[] {
+                        token,
+                        assissmentId,
+                        confirmed,
+                        description}, this.onEndAssissmentValidationDelegate, this.onAssissmentValidationCompletedDelegate, userState);
         }
     }
 }
